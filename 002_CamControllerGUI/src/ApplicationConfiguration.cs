@@ -10,7 +10,9 @@ namespace CamControllerGUI {
             System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
             // SystemAware uses the DPI at startup; forms designed at 144 DPI rescale from it, and
             // other monitors bitmap-stretch them.
+#if NET
             System.Windows.Forms.Application.SetHighDpiMode(System.Windows.Forms.HighDpiMode.SystemAware);
+#endif
         }
     }
 }

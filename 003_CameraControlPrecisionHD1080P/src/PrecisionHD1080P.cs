@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Camera_Control.Panasonic;
 using RJCP.IO.Ports;
 
 /*
