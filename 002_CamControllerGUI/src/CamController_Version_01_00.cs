@@ -757,45 +757,45 @@ namespace CamControllerGUI
                     offset++;
                     CamValueArray[i].CurrentPreset = ConvertFromHexString(lines[offset + i * SaveCount]);
                     offset++;
-                    // Array fields are read from the absolute offset, and offset is advanced by
-                    // the array length after each one.
-                    CamValueArray[i].PresetSetting = ConvertFromHexString(lines, true, NUMBER_OF_PresetValues, (uint)offset);
+                    // Array fields are read at offset + i × SaveCount too, and offset is advanced
+                    // by the array length after each one.
+                    CamValueArray[i].PresetSetting = ConvertFromHexString(lines, true, NUMBER_OF_PresetValues, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_PresetValues;
-                    CamValueArray[i].PresetPan = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetPan = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetTilt = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetTilt = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetZoom = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetZoom = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetPanSpeed = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetPanSpeed = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetTiltSpeed = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetTiltSpeed = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetZoomSpeed = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetZoomSpeed = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetFocus = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetFocus = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetBrightness = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetBrightness = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetGain = ConvertFromHexString(lines,  NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetGain = ConvertFromHexString(lines,  NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetGamma = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetGamma = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset +=  NUMBER_OF_Presets;
-                    CamValueArray[i].PresetWhitebalance = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetWhitebalance = ConvertFromHexString(lines, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetMirror = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetMirror = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetFlip = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetFlip = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetBacklight = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetBacklight = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetPowerLed = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetPowerLed = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
-                    CamValueArray[i].PresetContent = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)offset);
+                    CamValueArray[i].PresetContent = ConvertFromHexString(lines, true, NUMBER_OF_Presets, (uint)(offset + i * SaveCount));
                     offset += NUMBER_OF_Presets;
                     // Saved flags are 28 rows of 15, read row by row in the same order
                     // ConvertToHexString(bool[][]) wrote them.
-                    CamValueArray[i].PresetSet_Saved = ConvertFromHexString(lines, true, NUMBER_OF_Presets, 15, (uint)offset);
+                    CamValueArray[i].PresetSet_Saved = ConvertFromHexString(lines, true, NUMBER_OF_Presets, 15, (uint)(offset + i * SaveCount));
                     offset += (NUMBER_OF_Presets * NUMBER_OF_PresetValues);
 
                     // After camera 0 this becomes the block length, 903 lines with 28 presets and
@@ -3124,9 +3124,10 @@ namespace CamControllerGUI
                 else Cams[selectedcam].ManualWhitebalance(false);
             }
             if (mirror) Cams[selectedcam].Mirror(CamValueArray[selectedcam].Mirror);
-            if (flip) Cams[selectedcam].Flip(CamValueArray[selectedcam].Flip);
-            if (backlight) Cams[selectedcam].Backlight(CamValueArray[selectedcam].Backlight);
-            if (powerled) Cams[selectedcam].PowerLED(CamValueArray[selectedcam].PowerLed);
+            // 720P has no flip, backlight or power LED, so nothing is sent for them.
+            if (flip && CamVersion != "PrecisionHD720P") Cams[selectedcam].Flip(CamValueArray[selectedcam].Flip);
+            if (backlight && CamVersion != "PrecisionHD720P") Cams[selectedcam].Backlight(CamValueArray[selectedcam].Backlight);
+            if (powerled && CamVersion != "PrecisionHD720P") Cams[selectedcam].PowerLED(CamValueArray[selectedcam].PowerLed);
         }
         #endregion CamUpdate;
         #region OverlayUpdate
