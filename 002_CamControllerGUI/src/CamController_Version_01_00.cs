@@ -3574,19 +3574,19 @@ namespace CamControllerGUI
 
         private void YesNoBox_Button_No(object sender, EventArgs e)
         {
-            YNBox.Dispose();
+            YNBox.Close();
             cancelstate = false;
             yesnostate = false;
         }
         private void YesNoBox_Button_Yes(object sender, EventArgs e)
         {
-            YNBox.Dispose();
+            YNBox.Close();
             cancelstate = false;
             yesnostate = true;
         }
         private void YesNoBox_Button_Cancel(object sender, EventArgs e)
         {
-            YNBox?.Dispose();
+            YNBox?.Close();
             cancelstate = true;
         }
 
@@ -3615,7 +3615,7 @@ namespace CamControllerGUI
 
         private void MessageBoxCam_Button_Close(object sender, EventArgs e)
         {
-            MessageBoxCam.Dispose();
+            MessageBoxCam.Close();
         }
 
         #endregion
