@@ -97,7 +97,7 @@ namespace CamController.Tests
     }
 
     /// <summary>
-    /// A CamController started behind its dongle check, as DEVELOPERS.md says: the constructor shows
+    /// A CamController started behind its dongle check: the constructor shows
     /// its refusal box (closed here), then InitializeComponent and UserIntialize run by reflection,
     /// as the constructor would past the check; a chain of camera stand-ins sits on its port.
     /// </summary>
