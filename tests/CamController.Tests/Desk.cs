@@ -104,6 +104,8 @@ namespace CamController.Tests
     public sealed class Desk : IDisposable
     {
         private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        /// <summary>The colour of a saved preset's button, Color.FromArgb(255, 205, 0).</summary>
+        public const int Yellow = unchecked((int)0xFFFFCD00);
         public readonly Chain Chain;
         public readonly Boxes Boxes = new Boxes();
         public readonly CamControllerGUI.CamController Form;

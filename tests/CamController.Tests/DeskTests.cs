@@ -9,8 +9,6 @@ namespace CamController.Tests
     /// <summary>The Control Desk after a connect to two 720P (or one 1080P) camera stand-ins.</summary>
     public class DeskTests
     {
-        private const int Yellow = unchecked((int)0xFFFFCD00);
-
         private static Desk Connected(string model = "720P")
         {
             Desk desk = model == "720P" ? new Desk() : new Desk("1080P", 1);
@@ -146,7 +144,7 @@ namespace CamController.Tests
                 desk.Slide(d.trackBar_ZoomLevel, 500);
                 desk.Tick(d.checkBoxSavePreset, true);
                 d.buttonPreset3.PerformClick();
-                Assert.Equal(Yellow, d.buttonPreset3.BackColor.ToArgb());
+                Assert.Equal(Desk.Yellow, d.buttonPreset3.BackColor.ToArgb());
                 RenameBox rename = desk.Field<RenameBox>("PresetRenameBox");
                 Assert.Equal("Preset 3", rename.textBox_Rename.Text);
                 rename.textBox_Rename.Text = "Stage";
@@ -270,7 +268,7 @@ namespace CamController.Tests
                 Assert.Equal(300u, desk.Camera.GetZoom());
                 d.buttonCam1.PerformClick();
                 Assert.Equal(800, d.trackBar_ZoomLevel.Value);
-                Assert.Equal(Yellow, d.buttonPreset1.BackColor.ToArgb());
+                Assert.Equal(Desk.Yellow, d.buttonPreset1.BackColor.ToArgb());
                 Assert.Equal(800u, desk.Camera.GetZoom());
             }
         }

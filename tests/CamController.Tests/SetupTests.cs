@@ -9,8 +9,6 @@ namespace CamController.Tests
 {
     public class SetupTests
     {
-        private const int Yellow = unchecked((int)0xFFFFCD00);
-
         /// <summary>Job 2: the COM Port box lists the serial ports at start and follows them while focused.</summary>
         [Fact]
         public void ComPortListShowsSerialPorts()
@@ -151,7 +149,7 @@ namespace CamController.Tests
                 desk.Page("buttonControl");
                 desk.Desktop.buttonCam2.PerformClick();
                 Assert.Equal(700, desk.Desktop.trackBar_ZoomLevel.Value);
-                Assert.Equal(Yellow, desk.Desktop.buttonPreset2.BackColor.ToArgb());
+                Assert.Equal(Desk.Yellow, desk.Desktop.buttonPreset2.BackColor.ToArgb());
                 desk.Slide(desk.Desktop.trackBar_ZoomLevel, 100);
                 desk.Tick(desk.Desktop.checkBoxActivatePreset, true);
                 desk.Desktop.buttonPreset2.PerformClick();
