@@ -372,7 +372,7 @@ namespace CamControllerGUI
             camControll1.panelMove.MouseClick += new MouseEventHandler(PanelMove_MouseClick);
 
             // Focus / Zoom
-            camControll1.checkBoxAutofocus.CheckStateChanged += new EventHandler(CheckBoxAutofocus_CheckStateChanged);
+            camControll1.checkBoxAutofocus.CheckedChanged += new EventHandler(CheckBoxAutofocus_CheckStateChanged);
             camControll1.buttonFocusIn.Click += new EventHandler(ButtonFocusIn_Click);
             camControll1.buttonFocusIn.MouseDown += new MouseEventHandler(ButtonFocusIn_MouseDown);
             camControll1.buttonFocusIn.MouseUp += new MouseEventHandler(ButtonFocusIn_MouseUp);
@@ -403,13 +403,13 @@ namespace CamControllerGUI
             camControll1.trackBar_ZoomLevel.Scroll += new EventHandler(ZoomLevel_ValueChanged);
             // The checkbox handlers do fire on code changes, so OverrlayUpdate resends these modes
             // to the camera.
-            camControll1.checkBox_WB.CheckStateChanged += new EventHandler(Whiteb_CheckStateChanged);
-            camControll1.checkBox_Gamma.CheckStateChanged += new EventHandler(Gamma_CheckStateChanged);
-            camControll1.checkBox_AE.CheckStateChanged += new EventHandler(AE_CheckStateChanged);
-            camControll1.checkBox_Flip.CheckStateChanged += new EventHandler(Flip_CheckStateChanged);
-            camControll1.checkBox_PowerLED.CheckStateChanged += new EventHandler(PowerLED_CheckStateChanged);
-            camControll1.checkBox_Mirror.CheckStateChanged += new EventHandler(Mirror_CheckStateChanged);
-            camControll1.checkBox_Backlight.CheckStateChanged += new EventHandler(Backlight_CheckStateChanged);
+            camControll1.checkBox_WB.CheckedChanged += new EventHandler(Whiteb_CheckStateChanged);
+            camControll1.checkBox_Gamma.CheckedChanged += new EventHandler(Gamma_CheckStateChanged);
+            camControll1.checkBox_AE.CheckedChanged += new EventHandler(AE_CheckStateChanged);
+            camControll1.checkBox_Flip.CheckedChanged += new EventHandler(Flip_CheckStateChanged);
+            camControll1.checkBox_PowerLED.CheckedChanged += new EventHandler(PowerLED_CheckStateChanged);
+            camControll1.checkBox_Mirror.CheckedChanged += new EventHandler(Mirror_CheckStateChanged);
+            camControll1.checkBox_Backlight.CheckedChanged += new EventHandler(Backlight_CheckStateChanged);
 
             // Presets
             camControll1.checkBoxSavePreset.CheckStateChanged += new EventHandler(SavePreset_CheckStateChanged);

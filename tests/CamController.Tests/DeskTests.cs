@@ -258,16 +258,19 @@ namespace CamController.Tests
             {
                 CamControll d = desk.Desktop;
                 desk.Slide(d.trackBar_ZoomLevel, 800);
+                desk.Tick(d.checkBox_AE, true);
                 desk.Tick(d.checkBoxSavePreset, true);
                 d.buttonPreset1.PerformClick();
                 d.buttonCam2.PerformClick();
                 Assert.Equal(Color.FromArgb(255, 31, 18), d.buttonCam2.BackColor);
                 Assert.Equal(0, d.trackBar_ZoomLevel.Value);
+                Assert.False(d.trackBar_Brightness.Enabled);
                 Assert.Equal(Color.DimGray.ToArgb(), d.buttonPreset1.BackColor.ToArgb());
                 desk.Slide(d.trackBar_ZoomLevel, 300);
                 Assert.Equal(300u, desk.Camera.GetZoom());
                 d.buttonCam1.PerformClick();
                 Assert.Equal(800, d.trackBar_ZoomLevel.Value);
+                Assert.True(d.trackBar_Brightness.Enabled);
                 Assert.Equal(Desk.Yellow, d.buttonPreset1.BackColor.ToArgb());
                 Assert.Equal(800u, desk.Camera.GetZoom());
             }
