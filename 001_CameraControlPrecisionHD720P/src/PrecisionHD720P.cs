@@ -540,21 +540,31 @@ namespace Camera_Control.PrecisionHD720P
                 }
             }
             // Keeps reading until no bytes are waiting and the last byte read is the 0xFF
-            // terminator, so a reply split over several arrivals is read whole. The reply has to
-            // fit in the 30-byte buffer.
+            // terminator, so a reply split over several arrivals is read whole. A longer reply
+            // grows the buffer. A reply cut before its terminator counts as no answer once the
+            // wait is up.
             while (_serial.BytesToRead != 0 || returnarray[counter - 1] != 0xFF)
             {
                 if (_serial.BytesToRead != 0)
                 {
+                    if (counter == returnarray.Length)
+                        Array.Resize(ref returnarray, returnarray.Length * 2);
                     returnarray[counter] = (byte)_serial.ReadByte();
                     counter++;
+                }
+                else
+                {
+                    System.Threading.Thread.Sleep(10);
+                    wait += 10;
+                    if (wait > MaxReceiveWaitTime)
+                        return "0";
                 }
             }
             if (counter < 11)
             {
                 System.Threading.Thread.Sleep(10);
             }
-            // The whole 30-byte buffer is hex-encoded, then cut back to the bytes actually read,
+            // The whole buffer is hex-encoded, then cut back to the bytes actually read,
             // two characters per byte.
             returndata = Convert.ToHexString(returnarray);
             returndata = returndata.Substring(0, (int)counter * 2);

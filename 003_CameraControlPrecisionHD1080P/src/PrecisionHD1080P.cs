@@ -949,14 +949,23 @@ namespace Camera_Control.PrecisionHD1080P
                 }
             }
             // Reads byte by byte until the buffer is drained and the last stored byte is 0xFF, the
-            // frame terminator. If the camera stops before sending 0xFF, the loop spins without
-            // sleeping and never times out. Replies longer than 130 bytes overflow buff.
+            // frame terminator. If the camera stops before sending 0xFF, the reply counts as a
+            // timeout once the wait is up. Replies longer than 130 bytes grow buff.
             while (_serial.BytesToRead != 0 || (buff[j - 1] != 0xff))
             {
                 if (_serial.BytesToRead != 0)
                 {
+                    if (j == buff.Length)
+                        Array.Resize(ref buff, buff.Length * 2);
                     buff[j] = (byte)_serial.ReadByte();
                     j++;
+                }
+                else
+                {
+                    Thread.Sleep(10);
+                    i += 10;
+                    if (i > MaxReceiveWaitTime)
+                        return "0";
                 }
             }
             // Short replies, fewer than 11 bytes, get a 10 ms pause, so any second frame that
@@ -966,8 +975,7 @@ namespace Camera_Control.PrecisionHD1080P
                 Thread.Sleep(10);
             }
             receiveString = Convert.ToHexString(buff);
-            // Only the j bytes actually read are returned. The rest of the 130-byte buffer is cut
-            // off.
+            // Only the j bytes actually read are returned. The rest of the buffer is cut off.
             receiveString = receiveString.Substring(0, (int)j * 2);
             return receiveString;
         }

@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Camera_Control;
 using Camera_Control.PrecisionHD1080P;
 using Camera_Control.PrecisionHD720P;
@@ -50,6 +54,42 @@ namespace CamController.Tests
                 Thread.Sleep(300);
                 camera.StopFocus();
                 Assert.InRange(camera.GetFocus(), 4097u, 4672u);
+            }
+        }
+
+        /// <summary>
+        /// Each driver reads a reply longer than its buffer whole, and takes one cut before its
+        /// terminator as no answer, so the call ends in "Communication failed".
+        /// </summary>
+        [Fact]
+        public void LongOrCutRepliesEndTheCall()
+        {
+            string[] models = { "720P", "1080P" };
+            string line = Path.GetTempPath() + "camcontroller-reply-" + Process.GetCurrentProcess().Id + "-";
+            Process[] socats = models.Select(model => Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={line}{model} pty,raw,echo=0,link={line}{model}-far") { UseShellExecute = false })).ToArray();
+            try
+            {
+                Task[] calls = models.Select(model => Task.Run(() =>
+                {
+                    for (int i = 0; i < 100 && !File.Exists(line + model + "-far"); i++) Thread.Sleep(50);
+                    using (SerialPortStream serial = new SerialPortStream(), far = new SerialPortStream { PortName = line + model + "-far", BaudRate = 9600 })
+                    {
+                        IPrecision camera = model == "720P" ? new PrecisionHD720P() : (IPrecision)new PrecisionHD1080P();
+                        camera.PowerON(line + model, 0, 1, serial);
+                        far.Open();
+                        byte[] reply = new byte[200];
+                        reply[0] = 0x90; reply[1] = 0x50; reply[2] = reply[3] = 0x0F; reply[199] = 0xFF;
+                        far.Write(reply, 0, reply.Length);
+                        Assert.Equal(15u, camera.Get_HWID());
+                        far.Write(reply, 0, 2);
+                        Assert.Equal("Communication failed", Assert.Throws<Exception>(() => camera.Get_HWID()).Message);
+                    }
+                })).ToArray();
+                Assert.True(Task.WaitAll(calls, 40000));
+            }
+            finally
+            {
+                foreach (Process socat in socats) socat.Kill();
             }
         }
 
