@@ -344,10 +344,10 @@ namespace Camera_Control.PrecisionHD1080P
             string hexstring = "090451";
             string receivedString = Transmit(hexstring);
             byte[] bytes = Convert.FromHexString(receivedString);
-            // A reply shorter or longer than 4 bytes causes one retry, using a different inquiry.
+            // A reply shorter or longer than 4 bytes causes one retry of the same inquiry.
             if (bytes.Length != 4)
             {
-                hexstring = "090448";
+                hexstring = "090451";
                 receivedString = Transmit(hexstring);
                 bytes = Convert.FromHexString(receivedString);
                 if (bytes.Length != 4)
