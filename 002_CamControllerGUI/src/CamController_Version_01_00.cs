@@ -3554,12 +3554,13 @@ namespace CamControllerGUI
         #region Message Handle
 
         /// <summary>
-        /// Shows a modal box. cancelstate is true until a button handler sets it, so closing the
-        /// box without a button counts as cancel.
+        /// Shows a modal box. cancelstate is true and yesnostate false until a button handler sets
+        /// them, so closing the box without a button counts as cancel and as no.
         /// </summary>
         private bool YesNoHandler(string text, string headline, bool cancel)
         {
             cancelstate = true;
+            yesnostate = false;
             YNBox = new YesNoBox(text, headline, cancel);
             YNBox.button_No.Click += new EventHandler(YesNoBox_Button_No);
             YNBox.button_yes.Click += new EventHandler(YesNoBox_Button_Yes);

@@ -42,7 +42,7 @@ namespace CamController.Tests
 
     /// <summary>
     /// Answers the program's modal boxes and file dialogs from a WinForms Timer, in the order given
-    /// to Answer (Yes, No, Cancel, OK or a file path); a box with no answer left gets OK or No.
+    /// to Answer (Yes, No, Cancel, Close, OK or a file path); a box with no answer left gets OK or No.
     /// </summary>
     public sealed class Boxes : IDisposable
     {
@@ -81,7 +81,8 @@ namespace CamController.Tests
                 {
                     Shown.Add(question.Text + ": " + question.label_Text.Text);
                     string answer = Next();
-                    (answer == "Yes" ? question.button_yes : answer == "Cancel" ? question.button_Cancel : question.button_No).PerformClick();
+                    if (answer == "Close") question.Close();
+                    else (answer == "Yes" ? question.button_yes : answer == "Cancel" ? question.button_Cancel : question.button_No).PerformClick();
                 }
                 else if (box.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                 {

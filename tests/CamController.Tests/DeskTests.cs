@@ -293,7 +293,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 15: No keeps the camera; Yes reboots it and resets its values.</summary>
+        /// <summary>Job 15: No keeps the camera; Yes reboots it and resets its values; closing the box keeps it.</summary>
         [Fact]
         public void RebootAsksAndResetsTheCamera()
         {
@@ -313,6 +313,12 @@ namespace CamController.Tests
                 Assert.Equal(0u, desk.Camera.GetZoom());
                 Assert.Equal(0, d.trackBar_ZoomLevel.Value);
                 Assert.False(d.checkBox_Mirror.Checked);
+
+                desk.Slide(d.trackBar_ZoomLevel, 1000);
+                desk.Answer("Close");
+                d.button_reboot.PerformClick();
+                Assert.Equal("Reboot Cam?: Do you want to reboot Cam 1", desk.LastBox);
+                Assert.Equal(1000u, desk.Camera.GetZoom());
             }
         }
 
