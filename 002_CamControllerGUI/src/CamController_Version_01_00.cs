@@ -942,6 +942,15 @@ namespace CamControllerGUI
 
                 // Replaces all per-camera state. Values from an earlier connect are lost.
                 CamValueArray = new CamValues[CamNumber];
+                // A smaller chain than before starts again on camera 1, and a camera no longer in
+                // it is not on air.
+                if (selectedcam >= CamNumber)
+                {
+                    selectedcam = 0;
+                    camControll1.buttonCam1.BackColor = Color.FromArgb(255, 31, 18);
+                }
+                if (camOnAir >= CamNumber)
+                    camOnAir = 10;
 
                 // On a reconnect the previous stream is disposed so the port can be opened again.
                 if (powered_on)
@@ -950,43 +959,22 @@ namespace CamControllerGUI
                     _serial = new SerialPortStream();
                 }
 
-                // Shows one select and one on-air button per configured camera. Buttons from a
-                // larger earlier setup are not hidden here.
-                if (CamNumber != 0)
-                {
-                    camControll1.buttonCam1.Visible = true;
-                    camControll1.button_OnAirCam1.Visible = true;
-                }
-                if (CamNumber > 1)
-                {
-                    camControll1.buttonCam2.Visible = true;
-                    camControll1.button_OnAirCam2.Visible = true;
-                }
-                if (CamNumber > 2)
-                {
-                    camControll1.buttonCam3.Visible = true;
-                    camControll1.button_OnAirCam3.Visible = true;
-                }
-                if (CamNumber > 3)
-                {
-                    camControll1.buttonCam4.Visible = true;
-                    camControll1.button_OnAirCam4.Visible = true;
-                }
-                if (CamNumber > 4)
-                {
-                    camControll1.buttonCam5.Visible = true;
-                    camControll1.button_OnAirCam5.Visible = true;
-                }
-                if (CamNumber > 5)
-                {
-                    camControll1.buttonCam6.Visible = true;
-                    camControll1.button_OnAirCam6.Visible = true;
-                }
-                if (CamNumber > 6)
-                {
-                    camControll1.buttonCam7.Visible = true;
-                    camControll1.button_OnAirCam7.Visible = true;
-                }
+                // Shows one select and one on-air button per configured camera and hides those of a
+                // larger earlier setup.
+                camControll1.buttonCam1.Visible = CamNumber != 0;
+                camControll1.button_OnAirCam1.Visible = CamNumber != 0;
+                camControll1.buttonCam2.Visible = CamNumber > 1;
+                camControll1.button_OnAirCam2.Visible = CamNumber > 1;
+                camControll1.buttonCam3.Visible = CamNumber > 2;
+                camControll1.button_OnAirCam3.Visible = CamNumber > 2;
+                camControll1.buttonCam4.Visible = CamNumber > 3;
+                camControll1.button_OnAirCam4.Visible = CamNumber > 3;
+                camControll1.buttonCam5.Visible = CamNumber > 4;
+                camControll1.button_OnAirCam5.Visible = CamNumber > 4;
+                camControll1.buttonCam6.Visible = CamNumber > 5;
+                camControll1.button_OnAirCam6.Visible = CamNumber > 5;
+                camControll1.buttonCam7.Visible = CamNumber > 6;
+                camControll1.button_OnAirCam7.Visible = CamNumber > 6;
 
 
                 for (int i = 0; i < CamNumber; i++)

@@ -30,7 +30,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 3: Connect finds the cameras, reboots them on Yes and reads their state.</summary>
+        /// <summary>Job 3: Connect finds the cameras, reboots them on Yes and reads their state; a reconnect to fewer cameras drops the others.</summary>
         [Fact]
         public void ConnectFindsCamerasAndRebootsThem()
         {
@@ -45,6 +45,17 @@ namespace CamController.Tests
                 desk.Page("buttonControl");
                 Assert.True(desk.Desktop.buttonCam2.Visible);
                 Assert.False(desk.Desktop.buttonCam3.Visible);
+
+                desk.Desktop.buttonCam2.PerformClick();
+                desk.Desktop.button_OnAirCam2.PerformClick();
+                desk.Chain.Dispose();
+                using (new Chain("720P", 1, desk.Port))
+                {
+                    desk.Page("buttonSetup").Connect(count: "1").Page("buttonControl");
+                    Assert.False(desk.Desktop.buttonCam2.Visible || desk.Desktop.button_OnAirCam2.Visible);
+                    desk.Desktop.button_OnAirCam1.PerformClick();
+                    Assert.Equal(0, desk.Field<int>("camOnAir"));
+                }
             }
         }
 
