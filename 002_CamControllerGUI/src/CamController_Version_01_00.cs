@@ -708,8 +708,11 @@ namespace CamControllerGUI
                 focusOnRelease = ConvertFromHexString(lines[16], true);
 
                 // Reconnect first: it recreates CamValueArray with fresh CamValues, which the loop
-                // below then overwrites.
+                // below then overwrites. A reconnect that failed leaves the port closed and
+                // nothing to fill.
                 StartPowerOn_Click(sender, e);
+                if (!_serial.IsOpen)
+                    return;
                 camSetup1.StartPowerOn_Click(sender, e);
                 
 

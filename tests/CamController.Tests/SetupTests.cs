@@ -169,6 +169,7 @@ namespace CamController.Tests
             File.Delete(file);
         }
 
+        /// <summary>Load refuses a file of another type or version, and stops when its cameras don't answer.</summary>
         [Fact]
         public void LoadRefusesOtherFileTypeAndVersion()
         {
@@ -184,6 +185,12 @@ namespace CamController.Tests
                 desk.Setup.button_LoadProgram.PerformClick();
                 Assert.Equal("Error: The Filetype was made with an other Software Version! Please select a Cam Setting File with Software Version 1.00", desk.LastBox);
                 Assert.False(desk.Field<bool>("powered_on"));
+
+                File.WriteAllText(other, $"CamSettingFile\n1.00\nPrecisionHD1080P\n{desk.Port}\n Serial Port\n01\n00\nCam1\n\n\n\n\n\n\n01\n01\n01\n");
+                desk.Answer(other);
+                desk.Setup.button_LoadProgram.PerformClick();
+                Assert.Equal("Error: No Cam found", desk.LastBox);
+                Assert.False(desk.Setup.NameCam1.Visible);
             }
             File.Delete(other);
             File.Delete(older);
