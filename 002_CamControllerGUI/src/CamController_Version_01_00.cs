@@ -1978,13 +1978,15 @@ namespace CamControllerGUI
                 CamValueArray[selectedcam].PositionPan = ((uint)e.Location.X * Cams[selectedcam].PanMax) / (uint)camControll1.panelMove.Width;
                 CamValueArray[selectedcam].PositionTilt = Cams[selectedcam].TiltMax - ((uint)e.Location.Y * Cams[selectedcam].TiltMax) / (uint)camControll1.panelMove.Height;
                 camControll1.marker1.Location = new System.Drawing.Point(e.Location.X - camControll1.marker1.Width / 2, e.Location.Y - camControll1.marker1.Height / 2);
-                // The move runs on a separate thread so the UI is not blocked. The lambda reads
-                // selectedcam when the thread runs, not when the click happened.
+                // The move runs on a separate thread, and the click waits for it, so no other
+                // command shares the serial line meanwhile and the lambda reads the selectedcam of
+                // the click.
                 Thread newthread = new Thread(() =>
                 {
                     Cams[selectedcam].DirectPanTilt(CamValueArray[selectedcam].PositionPan, CamValueArray[selectedcam].PositionTilt, CamValueArray[selectedcam].Panspeed, CamValueArray[selectedcam].Tiltspeed);
                 });
                 newthread.Start();
+                newthread.Join();
             }
             catch (Exception ex)
             {

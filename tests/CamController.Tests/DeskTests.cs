@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Camera_Control.PrecisionHD1080P;
@@ -40,7 +41,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 6: a click on the map drives the camera to that pan/tilt position.</summary>
+        /// <summary>Job 6: a click on the map drives the camera to that pan/tilt position, even when another camera is selected right after.</summary>
         [Fact]
         public void MapClickDrivesToPosition()
         {
@@ -50,6 +51,18 @@ namespace CamController.Tests
                 Desk.Call(map, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, map.Width / 4, map.Height / 2, 0));
                 desk.Pump(500);
                 Assert.Equal(new[] { (uint)(map.Width / 4) * 816 / (uint)map.Width, 89 - (uint)(map.Height / 2) * 89 / (uint)map.Height }, desk.Camera.GetPanTilt());
+
+                // A reply lost to a command sent meanwhile would cost a 10 s wait.
+                Stopwatch watch = Stopwatch.StartNew();
+                for (int i = 0; i < 5; i++)
+                {
+                    Desk.Call(map, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, map.Width / 2, 0, 0));
+                    desk.Desktop.buttonCam2.PerformClick();
+                    Assert.Equal(new uint[] { 408, 44 }, desk.Camera.GetPanTilt());
+                    desk.Desktop.buttonCam1.PerformClick();
+                }
+                Assert.Equal(new uint[] { 408, 89 }, desk.Camera.GetPanTilt());
+                Assert.InRange(watch.ElapsedMilliseconds, 0, 5000);
             }
         }
 
