@@ -57,42 +57,22 @@ namespace CamControllerGUI
         int int32 = Convert.ToInt32(this.CamNumber.Text);
         // Shown before the count checks, so a count of 0 reveals only the Name header.
         this.panel2.Visible = true;
-        // Each check reveals one more camera row; a count of 3 shows rows 1 to 3. Rows shown by an
-        // earlier click stay visible, since nothing here hides them.
-        if (int32 > 0)
-        {
-          this.labelCam1.Visible = true;
-          this.NameCam1.Visible = true;
-        }
-        if (int32 > 1)
-        {
-          this.labelCam2.Visible = true;
-          this.NameCam2.Visible = true;
-        }
-        if (int32 > 2)
-        {
-          this.labelCam3.Visible = true;
-          this.NameCam3.Visible = true;
-        }
-        if (int32 > 3)
-        {
-          this.labelCam4.Visible = true;
-          this.NameCam4.Visible = true;
-        }
-        if (int32 > 4)
-        {
-          this.labelCam5.Visible = true;
-          this.NameCam5.Visible = true;
-        }
-        if (int32 > 5)
-        {
-          this.labelCam6.Visible = true;
-          this.NameCam6.Visible = true;
-        }
-        if (int32 <= 6)
-          return;
-        this.labelCam7.Visible = true;
-        this.NameCam7.Visible = true;
+        // Each row is shown when the count reaches it and hidden otherwise; a count of 3 shows rows
+        // 1 to 3 and hides the rows an earlier click showed beyond them.
+        this.labelCam1.Visible = int32 > 0;
+        this.NameCam1.Visible = int32 > 0;
+        this.labelCam2.Visible = int32 > 1;
+        this.NameCam2.Visible = int32 > 1;
+        this.labelCam3.Visible = int32 > 2;
+        this.NameCam3.Visible = int32 > 2;
+        this.labelCam4.Visible = int32 > 3;
+        this.NameCam4.Visible = int32 > 3;
+        this.labelCam5.Visible = int32 > 4;
+        this.NameCam5.Visible = int32 > 4;
+        this.labelCam6.Visible = int32 > 5;
+        this.NameCam6.Visible = int32 > 5;
+        this.labelCam7.Visible = int32 > 6;
+        this.NameCam7.Visible = int32 > 6;
       }
       catch (Exception)
       {
