@@ -844,9 +844,9 @@ namespace CamControllerGUI
                 }
                 catch (Exception ex)
                 {
-                    // Only this exact runtime message is handled. Any other exception here is
-                    // swallowed and the method goes on.
-                    if (ex.Message == "Index was outside the bounds of the array.")
+                    // Only an index error is handled. Any other exception here is swallowed and
+                    // the method goes on.
+                    if (ex is IndexOutOfRangeException)
                     {
                         Logger.Error("Com Port was not selected");
                         MessageBoxHandler("Please select a Com Port", "Error", false);
@@ -859,7 +859,7 @@ namespace CamControllerGUI
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Message == "Index was outside the bounds of the array.")
+                    if (ex is IndexOutOfRangeException)
                     {
                         Logger.Error("No Com Port Name found");
                         ComName = "Nameless";
@@ -870,14 +870,13 @@ namespace CamControllerGUI
 
                 try
                 {
-                    // An empty or non-numeric text throws FormatException with this message and
-                    // aborts the connect. An out-of-range number throws OverflowException, which
-                    // does not match and falls through with Hostadress unchanged.
+                    // An empty or non-numeric text throws FormatException and an out-of-range
+                    // number OverflowException, and either aborts the connect.
                     Hostadress = Convert.ToUInt32(camSetup1.Hostadress.Text);
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Message == "Input string was not in a correct format.")
+                    if (ex is FormatException || ex is OverflowException)
                     {
                         Logger.Error("Hostadress was not in right Format (" + camSetup1.Hostadress.Text + ")");
                         MessageBoxHandler("Please select a Value between 0 and 7 for Adress of Host", "Error", false);
@@ -892,7 +891,7 @@ namespace CamControllerGUI
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Message == "Input string was not in a correct format.")
+                    if (ex is FormatException || ex is OverflowException)
                     {
                         Logger.Error("CamNumber was not in right Format (" + camSetup1.CamNumber.Text + ")");
                         MessageBoxHandler("Please select a Value between 1 and 7 for Seriell Number of Cams", "Error", false);
