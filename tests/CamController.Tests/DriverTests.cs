@@ -90,6 +90,7 @@ namespace CamController.Tests
             finally
             {
                 foreach (Process socat in socats) socat.Kill();
+                foreach (string model in models) { File.Delete(line + model); File.Delete(line + model + "-far"); }
             }
         }
 
