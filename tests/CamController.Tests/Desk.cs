@@ -14,7 +14,8 @@ using CamControllerGUI;
 namespace CamController.Tests
 {
     /// <summary>
-    /// A chain of camera stand-ins behind socat on a pty; with no model the pty stays silent.
+    /// A chain of camera stand-ins behind socat on a pty; with no model the pty stays silent, and
+    /// with model "pty" its other end is a second pty, Far, for a test to answer on.
     /// </summary>
     public sealed class Chain : IDisposable
     {
@@ -27,16 +28,20 @@ namespace CamController.Tests
             Port = port ?? "/tmp/camcontroller-test-" + Process.GetCurrentProcess().Id + "-" + count++;
             string stub = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/PrecisionHDCamera/bin/Debug/net48/PrecisionHDCamera.exe"));
             string program = model == null ? "dd of=/dev/null status=none" : $"mono {stub} {model} {cameras}";
-            socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} EXEC:\"{program}\"") { UseShellExecute = false });
-            for (int i = 0; i < 100 && !File.Exists(Port); i++) Thread.Sleep(50);
-            Thread.Sleep(model == null ? 0 : 600);
+            string other = model == "pty" ? $"pty,raw,echo=0,link={Far}" : $"EXEC:\"{program}\"";
+            socat = Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={Port} {other}") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(Port) && (model != "pty" || File.Exists(Far))); i++) Thread.Sleep(50);
+            Thread.Sleep(model == null || model == "pty" ? 0 : 600);
         }
+
+        public string Far => Port + "-far";
 
         public void Dispose()
         {
             if (!socat.HasExited) socat.Kill();
             socat.WaitForExit();
             File.Delete(Port);
+            File.Delete(Far);
         }
     }
 

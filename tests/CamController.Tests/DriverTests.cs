@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -65,17 +63,15 @@ namespace CamController.Tests
         public void LongOrCutRepliesEndTheCall()
         {
             string[] models = { "720P", "1080P" };
-            string line = Path.GetTempPath() + "camcontroller-reply-" + Process.GetCurrentProcess().Id + "-";
-            Process[] socats = models.Select(model => Process.Start(new ProcessStartInfo("socat", $"pty,raw,echo=0,link={line}{model} pty,raw,echo=0,link={line}{model}-far") { UseShellExecute = false })).ToArray();
+            Chain[] lines = models.Select(model => new Chain("pty")).ToArray();
             try
             {
-                Task[] calls = models.Select(model => Task.Run(() =>
+                Task[] calls = models.Select((model, i) => Task.Run(() =>
                 {
-                    for (int i = 0; i < 100 && !File.Exists(line + model + "-far"); i++) Thread.Sleep(50);
-                    using (SerialPortStream serial = new SerialPortStream(), far = new SerialPortStream { PortName = line + model + "-far", BaudRate = 9600 })
+                    using (SerialPortStream serial = new SerialPortStream(), far = new SerialPortStream { PortName = lines[i].Far, BaudRate = 9600 })
                     {
                         IPrecision camera = model == "720P" ? new PrecisionHD720P() : (IPrecision)new PrecisionHD1080P();
-                        camera.PowerON(line + model, 0, 1, serial);
+                        camera.PowerON(lines[i].Port, 0, 1, serial);
                         far.Open();
                         byte[] reply = new byte[200];
                         reply[0] = 0x90; reply[1] = 0x50; reply[2] = reply[3] = 0x0F; reply[199] = 0xFF;
@@ -89,8 +85,7 @@ namespace CamController.Tests
             }
             finally
             {
-                foreach (Process socat in socats) socat.Kill();
-                foreach (string model in models) { File.Delete(line + model); File.Delete(line + model + "-far"); }
+                foreach (Chain line in lines) line.Dispose();
             }
         }
 
