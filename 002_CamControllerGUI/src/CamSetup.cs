@@ -11,7 +11,7 @@ namespace CamControllerGUI
   /// </summary>
   public class CamSetup : UserControl
   {
-    private IContainer components = (IContainer)null;
+    private IContainer components = null;
     private Panel panel1;
     public ComboBox CamType;
     public TextBox CamNumber;
@@ -54,25 +54,25 @@ namespace CamControllerGUI
         // Throws on empty or non-digit text, and the catch below swallows it, so the name panel
         // stays hidden. MaxLength 1 limits input to one character, so 8 or 9 show all seven
         // cameras.
-        int int32 = Convert.ToInt32(this.CamNumber.Text);
+        int camCount = Convert.ToInt32(this.CamNumber.Text);
         // Shown before the count checks, so a count of 0 reveals only the Name header.
         this.panel2.Visible = true;
         // Each row is shown when the count reaches it and hidden otherwise; a count of 3 shows rows
         // 1 to 3 and hides the rows an earlier click showed beyond them.
-        this.labelCam1.Visible = int32 > 0;
-        this.NameCam1.Visible = int32 > 0;
-        this.labelCam2.Visible = int32 > 1;
-        this.NameCam2.Visible = int32 > 1;
-        this.labelCam3.Visible = int32 > 2;
-        this.NameCam3.Visible = int32 > 2;
-        this.labelCam4.Visible = int32 > 3;
-        this.NameCam4.Visible = int32 > 3;
-        this.labelCam5.Visible = int32 > 4;
-        this.NameCam5.Visible = int32 > 4;
-        this.labelCam6.Visible = int32 > 5;
-        this.NameCam6.Visible = int32 > 5;
-        this.labelCam7.Visible = int32 > 6;
-        this.NameCam7.Visible = int32 > 6;
+        this.labelCam1.Visible = camCount > 0;
+        this.NameCam1.Visible = camCount > 0;
+        this.labelCam2.Visible = camCount > 1;
+        this.NameCam2.Visible = camCount > 1;
+        this.labelCam3.Visible = camCount > 2;
+        this.NameCam3.Visible = camCount > 2;
+        this.labelCam4.Visible = camCount > 3;
+        this.NameCam4.Visible = camCount > 3;
+        this.labelCam5.Visible = camCount > 4;
+        this.NameCam5.Visible = camCount > 4;
+        this.labelCam6.Visible = camCount > 5;
+        this.NameCam6.Visible = camCount > 5;
+        this.labelCam7.Visible = camCount > 6;
+        this.NameCam7.Visible = camCount > 6;
       }
       catch (Exception)
       {
@@ -124,17 +124,17 @@ namespace CamControllerGUI
       this.panel3.SuspendLayout();
       this.panel2.SuspendLayout();
       this.SuspendLayout();
-      this.panel1.Controls.Add((Control) this.StartPowerOn);
-      this.panel1.Controls.Add((Control) this.CamNumber);
-      this.panel1.Controls.Add((Control) this.Hostadress);
-      this.panel1.Controls.Add((Control) this.label6);
-      this.panel1.Controls.Add((Control) this.label5);
-      this.panel1.Controls.Add((Control) this.label4);
-      this.panel1.Controls.Add((Control) this.label3);
-      this.panel1.Controls.Add((Control) this.ComPort);
-      this.panel1.Controls.Add((Control) this.label2);
-      this.panel1.Controls.Add((Control) this.label1);
-      this.panel1.Controls.Add((Control) this.CamType);
+      this.panel1.Controls.Add(this.StartPowerOn);
+      this.panel1.Controls.Add(this.CamNumber);
+      this.panel1.Controls.Add(this.Hostadress);
+      this.panel1.Controls.Add(this.label6);
+      this.panel1.Controls.Add(this.label5);
+      this.panel1.Controls.Add(this.label4);
+      this.panel1.Controls.Add(this.label3);
+      this.panel1.Controls.Add(this.ComPort);
+      this.panel1.Controls.Add(this.label2);
+      this.panel1.Controls.Add(this.label1);
+      this.panel1.Controls.Add(this.CamType);
       this.panel1.Location = new System.Drawing.Point(0, 0);
       this.panel1.Margin = new System.Windows.Forms.Padding(4);
       this.panel1.Name = "panel1";
@@ -231,8 +231,8 @@ namespace CamControllerGUI
       this.CamType.FormattingEnabled = true;
       this.CamType.Items.AddRange(new object[2]
       {
-        (object) "PrecisionHD720P",
-        (object) "PrecisionHD1080P"
+        "PrecisionHD720P",
+        "PrecisionHD1080P"
       });
       this.CamType.Location = new System.Drawing.Point(49, 67);
       this.CamType.Margin = new System.Windows.Forms.Padding(4);
@@ -375,9 +375,9 @@ namespace CamControllerGUI
       this.NameCam7.TabIndex = 23;
       this.NameCam7.Text = "Cam7";
       this.NameCam7.Visible = false;
-      this.panel3.Controls.Add((Control) this.button_AdvMoveSetting);
-      this.panel3.Controls.Add((Control) this.button_LoadProgram);
-      this.panel3.Controls.Add((Control) this.button_SaveProgram);
+      this.panel3.Controls.Add(this.button_AdvMoveSetting);
+      this.panel3.Controls.Add(this.button_LoadProgram);
+      this.panel3.Controls.Add(this.button_SaveProgram);
       this.panel3.Location = new System.Drawing.Point(24, 556);
       this.panel3.Margin = new System.Windows.Forms.Padding(4);
       this.panel3.Name = "panel3";
@@ -413,21 +413,21 @@ namespace CamControllerGUI
       this.button_SaveProgram.TabIndex = 11;
       this.button_SaveProgram.Text = "Save";
       this.button_SaveProgram.UseVisualStyleBackColor = false;
-      this.panel2.Controls.Add((Control) this.NameCam7);
-      this.panel2.Controls.Add((Control) this.labelCam7);
-      this.panel2.Controls.Add((Control) this.NameCam6);
-      this.panel2.Controls.Add((Control) this.labelCam6);
-      this.panel2.Controls.Add((Control) this.NameCam5);
-      this.panel2.Controls.Add((Control) this.NameCam4);
-      this.panel2.Controls.Add((Control) this.labelCam5);
-      this.panel2.Controls.Add((Control) this.labelCam4);
-      this.panel2.Controls.Add((Control) this.NameCam3);
-      this.panel2.Controls.Add((Control) this.labelCam3);
-      this.panel2.Controls.Add((Control) this.NameCam2);
-      this.panel2.Controls.Add((Control) this.NameCam1);
-      this.panel2.Controls.Add((Control) this.labelCam2);
-      this.panel2.Controls.Add((Control) this.labelCam1);
-      this.panel2.Controls.Add((Control) this.label_name);
+      this.panel2.Controls.Add(this.NameCam7);
+      this.panel2.Controls.Add(this.labelCam7);
+      this.panel2.Controls.Add(this.NameCam6);
+      this.panel2.Controls.Add(this.labelCam6);
+      this.panel2.Controls.Add(this.NameCam5);
+      this.panel2.Controls.Add(this.NameCam4);
+      this.panel2.Controls.Add(this.labelCam5);
+      this.panel2.Controls.Add(this.labelCam4);
+      this.panel2.Controls.Add(this.NameCam3);
+      this.panel2.Controls.Add(this.labelCam3);
+      this.panel2.Controls.Add(this.NameCam2);
+      this.panel2.Controls.Add(this.NameCam1);
+      this.panel2.Controls.Add(this.labelCam2);
+      this.panel2.Controls.Add(this.labelCam1);
+      this.panel2.Controls.Add(this.label_name);
       this.panel2.Location = new System.Drawing.Point(790, 4);
       this.panel2.Margin = new System.Windows.Forms.Padding(4);
       this.panel2.Name = "panel2";
@@ -437,9 +437,9 @@ namespace CamControllerGUI
       this.AutoScaleDimensions = new System.Drawing.SizeF(144f, 144f);
       this.AutoScaleMode = AutoScaleMode.Dpi;
       this.BackColor = System.Drawing.Color.FromArgb(40, 40, 40);
-      this.Controls.Add((Control) this.panel3);
-      this.Controls.Add((Control) this.panel2);
-      this.Controls.Add((Control) this.panel1);
+      this.Controls.Add(this.panel3);
+      this.Controls.Add(this.panel2);
+      this.Controls.Add(this.panel1);
       this.Margin = new System.Windows.Forms.Padding(4);
       this.Name = nameof (CamSetup);
       this.Size = new System.Drawing.Size(2100, 945);
