@@ -1190,7 +1190,7 @@ namespace CamControllerGUI
                 if (!positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MovePan("Right", (uint)CamValueArray[selectedcam].Panspeed);
+                    Cams[selectedcam].MovePan("Right", CamValueArray[selectedcam].Panspeed);
                 }
             }
             catch (Exception ex)
@@ -1206,7 +1206,7 @@ namespace CamControllerGUI
                 if (!positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MovePan("Left", (uint)CamValueArray[selectedcam].Panspeed);
+                    Cams[selectedcam].MovePan("Left", CamValueArray[selectedcam].Panspeed);
                 }
             }
             catch (Exception ex)
@@ -1225,7 +1225,7 @@ namespace CamControllerGUI
                 if (positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MovePan("Right", (uint)CamValueArray[selectedcam].Panspeed);
+                    Cams[selectedcam].MovePan("Right", CamValueArray[selectedcam].Panspeed);
                 }
             }
             catch (Exception ex)
@@ -1264,7 +1264,7 @@ namespace CamControllerGUI
                 if (positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MovePan("Left", (uint)CamValueArray[selectedcam].Panspeed);
+                    Cams[selectedcam].MovePan("Left", CamValueArray[selectedcam].Panspeed);
                 }
             }
             catch (Exception ex)
@@ -1297,7 +1297,7 @@ namespace CamControllerGUI
                 if (!positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MoveTilt("Up", (uint)CamValueArray[selectedcam].Tiltspeed);
+                    Cams[selectedcam].MoveTilt("Up", CamValueArray[selectedcam].Tiltspeed);
                 }
             }
             catch (Exception ex)
@@ -1314,7 +1314,7 @@ namespace CamControllerGUI
                 if (!positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MoveTilt("Down", (uint)CamValueArray[selectedcam].Tiltspeed);
+                    Cams[selectedcam].MoveTilt("Down", CamValueArray[selectedcam].Tiltspeed);
                 }
             }
             catch (Exception ex)
@@ -1331,7 +1331,7 @@ namespace CamControllerGUI
                 if (positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MoveTilt("Up", (uint)CamValueArray[selectedcam].Tiltspeed);
+                    Cams[selectedcam].MoveTilt("Up", CamValueArray[selectedcam].Tiltspeed);
                 }
             }
             catch (Exception ex)
@@ -1366,7 +1366,7 @@ namespace CamControllerGUI
                 if (positionOnRelease)
                 {
                     camControll1.timerPositionUpdate.Start();
-                    Cams[selectedcam].MoveTilt("Down", (uint)CamValueArray[selectedcam].Tiltspeed);
+                    Cams[selectedcam].MoveTilt("Down", CamValueArray[selectedcam].Tiltspeed);
                 }
             }
             catch (Exception ex)
@@ -2346,142 +2346,142 @@ namespace CamControllerGUI
         private void ButtonPreset1_Click(object sender, EventArgs e)               //Preset 0
         {
             CamValueArray[selectedcam].CurrentPreset = 0;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset2_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 1;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset3_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 2;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset4_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 3;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset5_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 4;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset6_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 5;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset7_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 6;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset8_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 7;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset9_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 8;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset10_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 9;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset11_Click(object sender, EventArgs e)      //Preset 10
         {
             CamValueArray[selectedcam].CurrentPreset = 10;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset12_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 11;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset13_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 12;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset14_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 13;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset15_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 14;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset16_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 15;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset17_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 16;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset18_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 17;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset19_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 18;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset20_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 19;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset21_Click(object sender, EventArgs e)     //Preset 20
         {
             CamValueArray[selectedcam].CurrentPreset = 20;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset22_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 21;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset23_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 22;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset24_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 23;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset25_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 24;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset26_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 25;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset27_Click(object sender, EventArgs e)
         {
             CamValueArray[selectedcam].CurrentPreset = 26;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         private void ButtonPreset28_Click(object sender, EventArgs e)     //Preset 27
         {
             CamValueArray[selectedcam].CurrentPreset = 27;
-            PresetClick((uint)CamValueArray[selectedcam].CurrentPreset);
+            PresetClick(CamValueArray[selectedcam].CurrentPreset);
         }
         #endregion
 
@@ -2836,7 +2836,7 @@ namespace CamControllerGUI
 
                 for (int i = 0; i < NUMBER_OF_PresetValues; i++)
                 {
-                    CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][i] = CamValueArray[selectedcam].PresetSetting[i];
+                    CamValueArray[selectedcam].PresetSet_Saved[presetNumber][i] = CamValueArray[selectedcam].PresetSetting[i];
                 }
                 CamValueArray[selectedcam].PresetContent[presetNumber] = true;
                 // 100 selects the button of CurrentPreset. The click handlers set CurrentPreset to
@@ -2845,9 +2845,9 @@ namespace CamControllerGUI
                 if (CamValueArray[selectedcam].PresetSetting[0]) CamValueArray[selectedcam].PresetPan[presetNumber] = cx[0];
                 if (CamValueArray[selectedcam].PresetSetting[1]) CamValueArray[selectedcam].PresetTilt[presetNumber] = cx[1];
                 if (CamValueArray[selectedcam].PresetSetting[2]) CamValueArray[selectedcam].PresetZoom[presetNumber] = Cams[selectedcam].GetZoom();
-                if (CamValueArray[selectedcam].PresetSetting[3]) CamValueArray[selectedcam].PresetPanSpeed[presetNumber] = (uint)CamValueArray[selectedcam].Panspeed;
-                if (CamValueArray[selectedcam].PresetSetting[4]) CamValueArray[selectedcam].PresetTiltSpeed[presetNumber] = (uint)CamValueArray[selectedcam].Tiltspeed;
-                if (CamValueArray[selectedcam].PresetSetting[5]) CamValueArray[selectedcam].PresetZoomSpeed[presetNumber] = (uint)CamValueArray[selectedcam].Zoomspeed;
+                if (CamValueArray[selectedcam].PresetSetting[3]) CamValueArray[selectedcam].PresetPanSpeed[presetNumber] = CamValueArray[selectedcam].Panspeed;
+                if (CamValueArray[selectedcam].PresetSetting[4]) CamValueArray[selectedcam].PresetTiltSpeed[presetNumber] = CamValueArray[selectedcam].Tiltspeed;
+                if (CamValueArray[selectedcam].PresetSetting[5]) CamValueArray[selectedcam].PresetZoomSpeed[presetNumber] = CamValueArray[selectedcam].Zoomspeed;
                 if (CamValueArray[selectedcam].PresetSetting[6])
                 {
                     // With autofocus on, 0 is stored. Recall reads 0 as "use autofocus".
@@ -2858,25 +2858,25 @@ namespace CamControllerGUI
                 if (CamValueArray[selectedcam].PresetSetting[7])
                 {
                     if (CamValueArray[selectedcam].ManualBrightness)
-                        CamValueArray[selectedcam].PresetBrightness[presetNumber] = (uint)CamValueArray[selectedcam].Brightness;
+                        CamValueArray[selectedcam].PresetBrightness[presetNumber] = CamValueArray[selectedcam].Brightness;
                     else CamValueArray[selectedcam].PresetBrightness[presetNumber] = 100;
                 }
                 if (CamValueArray[selectedcam].PresetSetting[8])
                 {
                     if (CamValueArray[selectedcam].ManualBrightness)
-                        CamValueArray[selectedcam].PresetGain[presetNumber] = (uint)CamValueArray[selectedcam].Gain;
+                        CamValueArray[selectedcam].PresetGain[presetNumber] = CamValueArray[selectedcam].Gain;
                     else CamValueArray[selectedcam].PresetGain[presetNumber] = 100;
                 }
                 if (CamValueArray[selectedcam].PresetSetting[9])
                 {
                     if (CamValueArray[selectedcam].ManualGamma)
-                        CamValueArray[selectedcam].PresetGamma[presetNumber] = (uint)CamValueArray[selectedcam].Gamma;
+                        CamValueArray[selectedcam].PresetGamma[presetNumber] = CamValueArray[selectedcam].Gamma;
                     else CamValueArray[selectedcam].PresetGamma[presetNumber] = 100;
                 }
                 if (CamValueArray[selectedcam].PresetSetting[10])
                 {
                     if (CamValueArray[selectedcam].ManualWhitebalance)
-                        CamValueArray[selectedcam].PresetWhitebalance[presetNumber] = (uint)CamValueArray[selectedcam].Whitebalance;
+                        CamValueArray[selectedcam].PresetWhitebalance[presetNumber] = CamValueArray[selectedcam].Whitebalance;
                     else CamValueArray[selectedcam].PresetWhitebalance[presetNumber] = 100;
                 }
                 if (CamValueArray[selectedcam].PresetSetting[11])
@@ -2918,13 +2918,13 @@ namespace CamControllerGUI
                 // Empty slots are ignored, so recalling an unsaved preset does nothing.
                 if (CamValueArray[selectedcam].PresetContent[presetNumber])
                 {
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][0]) CamValueArray[selectedcam].PositionPan = CamValueArray[selectedcam].PresetPan[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][1]) CamValueArray[selectedcam].PositionTilt = CamValueArray[selectedcam].PresetTilt[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][2]) CamValueArray[selectedcam].Zoom = CamValueArray[selectedcam].PresetZoom[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][3]) CamValueArray[selectedcam].Panspeed = CamValueArray[selectedcam].PresetPanSpeed[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][4]) CamValueArray[selectedcam].Tiltspeed = CamValueArray[selectedcam].PresetTiltSpeed[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][5]) CamValueArray[selectedcam].Zoomspeed = CamValueArray[selectedcam].PresetZoomSpeed[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][6])
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][0]) CamValueArray[selectedcam].PositionPan = CamValueArray[selectedcam].PresetPan[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][1]) CamValueArray[selectedcam].PositionTilt = CamValueArray[selectedcam].PresetTilt[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][2]) CamValueArray[selectedcam].Zoom = CamValueArray[selectedcam].PresetZoom[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][3]) CamValueArray[selectedcam].Panspeed = CamValueArray[selectedcam].PresetPanSpeed[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][4]) CamValueArray[selectedcam].Tiltspeed = CamValueArray[selectedcam].PresetTiltSpeed[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][5]) CamValueArray[selectedcam].Zoomspeed = CamValueArray[selectedcam].PresetZoomSpeed[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][6])
                     {
                         if (CamValueArray[selectedcam].PresetFocus[presetNumber] != 0)
                         {
@@ -2938,7 +2938,7 @@ namespace CamControllerGUI
                             CamValueArray[selectedcam].Autofocus = true;
                         }
                     }
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][7])
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][7])
                     {
                         if (!(CamValueArray[selectedcam].PresetBrightness[presetNumber] == 100))
                         {
@@ -2951,7 +2951,7 @@ namespace CamControllerGUI
                             CamValueArray[selectedcam].ManualBrightness = false;
                         }
                     }
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][8])
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][8])
                     {
                         if (!(CamValueArray[selectedcam].PresetGain[presetNumber] == 100))
                         {
@@ -2966,7 +2966,7 @@ namespace CamControllerGUI
                             CamValueArray[selectedcam].ManualBrightness = false;
                         }
                     }
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][9])
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][9])
                     {
                         if (!(CamValueArray[selectedcam].PresetGamma[presetNumber] == 100))
                         {
@@ -2980,7 +2980,7 @@ namespace CamControllerGUI
                             CamValueArray[selectedcam].ManualGamma = false;
                         }
                     }
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][10])
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][10])
                     {
                         if (!(CamValueArray[selectedcam].PresetWhitebalance[presetNumber] == 100))
                         {
@@ -2993,24 +2993,24 @@ namespace CamControllerGUI
                             CamValueArray[selectedcam].ManualWhitebalance = false;
                         }
                     }
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][11]) CamValueArray[selectedcam].Mirror = CamValueArray[selectedcam].PresetMirror[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][12]) CamValueArray[selectedcam].Flip = CamValueArray[selectedcam].PresetFlip[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][13]) CamValueArray[selectedcam].Backlight = CamValueArray[selectedcam].PresetBacklight[presetNumber];
-                    if (CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][14]) CamValueArray[selectedcam].PowerLed = CamValueArray[selectedcam].PresetPowerLed[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][11]) CamValueArray[selectedcam].Mirror = CamValueArray[selectedcam].PresetMirror[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][12]) CamValueArray[selectedcam].Flip = CamValueArray[selectedcam].PresetFlip[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][13]) CamValueArray[selectedcam].Backlight = CamValueArray[selectedcam].PresetBacklight[presetNumber];
+                    if (CamValueArray[selectedcam].PresetSet_Saved[presetNumber][14]) CamValueArray[selectedcam].PowerLed = CamValueArray[selectedcam].PresetPowerLed[presetNumber];
 
                     // Position is sent only when both pan and tilt were saved. Speeds are not sent
                     // here; they apply to the next move.
-                    CamUpdate(CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][0] && CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][1],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][2],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][6],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][7],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][8],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][9],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][10],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][11],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][12],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][13],
-                        CamValueArray[selectedcam].PresetSet_Saved[(int)presetNumber][14]);
+                    CamUpdate(CamValueArray[selectedcam].PresetSet_Saved[presetNumber][0] && CamValueArray[selectedcam].PresetSet_Saved[presetNumber][1],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][2],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][6],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][7],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][8],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][9],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][10],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][11],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][12],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][13],
+                        CamValueArray[selectedcam].PresetSet_Saved[presetNumber][14]);
                     OverrlayUpdate();
                 }
             }
