@@ -109,44 +109,44 @@ namespace CamControllerGUI
             /// Every preset array holds 28 entries, matching NUMBER_OF_Presets. The load code reads
             /// exactly that many lines per array.
             /// </summary>
-            public uint[] PresetTilt { get; set; } = new uint[28];
-            public uint[] PresetPan { get; set; } = new uint[28];
-            public uint[] PresetZoom { get; set; } = new uint[28];
+            public uint[] PresetTilt { get; set; } = new uint[NUMBER_OF_Presets];
+            public uint[] PresetPan { get; set; } = new uint[NUMBER_OF_Presets];
+            public uint[] PresetZoom { get; set; } = new uint[NUMBER_OF_Presets];
 
-            public uint[] PresetTiltSpeed { get; set; } = new uint[28];
-            public uint[] PresetPanSpeed { get; set; } = new uint[28];
-            public uint[] PresetZoomSpeed { get; set; } = new uint[28];
+            public uint[] PresetTiltSpeed { get; set; } = new uint[NUMBER_OF_Presets];
+            public uint[] PresetPanSpeed { get; set; } = new uint[NUMBER_OF_Presets];
+            public uint[] PresetZoomSpeed { get; set; } = new uint[NUMBER_OF_Presets];
 
             /// <summary>
             /// A stored focus of 0 means the preset was saved with autofocus on. Recall turns
             /// autofocus back on for that preset.
             /// </summary>
-            public uint[] PresetFocus { get; set; } = new uint[28];
+            public uint[] PresetFocus { get; set; } = new uint[NUMBER_OF_Presets];
             /// <summary>
             /// For brightness, gain, gamma and white balance, a stored 100 means the value was
             /// automatic at save time. Recall then switches the camera back to automatic instead of
             /// setting 100.
             /// </summary>
-            public uint[] PresetBrightness { get; set; } = new uint[28];
-            public uint[] PresetGain { get; set; } = new uint[28];
-            public uint[] PresetWhitebalance { get; set; } = new uint[28];
-            public uint[] PresetGamma { get; set; } = new uint[28];
+            public uint[] PresetBrightness { get; set; } = new uint[NUMBER_OF_Presets];
+            public uint[] PresetGain { get; set; } = new uint[NUMBER_OF_Presets];
+            public uint[] PresetWhitebalance { get; set; } = new uint[NUMBER_OF_Presets];
+            public uint[] PresetGamma { get; set; } = new uint[NUMBER_OF_Presets];
 
-            public bool[] PresetMirror { get; set; } = new bool[28];
-            public bool[] PresetFlip { get; set; } = new bool[28];
-            public bool[] PresetBacklight { get; set; } = new bool[28];
-            public bool[] PresetPowerLed { get; set; } = new bool[28];
+            public bool[] PresetMirror { get; set; } = new bool[NUMBER_OF_Presets];
+            public bool[] PresetFlip { get; set; } = new bool[NUMBER_OF_Presets];
+            public bool[] PresetBacklight { get; set; } = new bool[NUMBER_OF_Presets];
+            public bool[] PresetPowerLed { get; set; } = new bool[NUMBER_OF_Presets];
 
             /// <summary>
             /// True once a preset slot has been saved. Recall ignores slots still false, and the
             /// slot's button is coloured by this flag.
             /// </summary>
-            public bool[] PresetContent { get; set; } = new bool[28];
+            public bool[] PresetContent { get; set; } = new bool[NUMBER_OF_Presets];
             /// <summary>
             /// A copy of PresetSetting taken when each preset was saved. Recall applies only the
             /// values that were captured, even if PresetSetting has changed since.
             /// </summary>
-            public bool[][] PresetSet_Saved { get; set; } = new bool[28][];
+            public bool[][] PresetSet_Saved { get; set; } = new bool[NUMBER_OF_Presets][];
 
             public CamValues()
             {
@@ -154,7 +154,7 @@ namespace CamControllerGUI
                 // would dereference null rows.
                 for (int i = 0; i < NUMBER_OF_Presets; i++)
                 {
-                    PresetSet_Saved[i] = new bool[15];
+                    PresetSet_Saved[i] = new bool[NUMBER_OF_PresetValues];
                 }
             }
         }
@@ -566,9 +566,9 @@ namespace CamControllerGUI
                     File.WriteAllText(File_dest, "");
 
                     // The loader rejects files whose first two lines differ from FILETYPE and
-                    // SWVERSION, so these literals must equal those constants.
-                    File.AppendAllText(File_dest, "CamSettingFile" + "\n");
-                    File.AppendAllText(File_dest, "1.00" + "\n");
+                    // SWVERSION.
+                    File.AppendAllText(File_dest, FILETYPE + "\n");
+                    File.AppendAllText(File_dest, SWVERSION + "\n");
                     File.AppendAllText(File_dest, CamVersion + "\n");
                     File.AppendAllText(File_dest, ComPort + "\n");
                     File.AppendAllText(File_dest, ComName + "\n");
@@ -798,7 +798,7 @@ namespace CamControllerGUI
                     offset += NUMBER_OF_Presets;
                     // Saved flags are 28 rows of 15, read row by row in the same order
                     // ConvertToHexString(bool[][]) wrote them.
-                    CamValueArray[i].PresetSet_Saved = ConvertFromHexString(lines, true, NUMBER_OF_Presets, 15, (uint)(offset + i * SaveCount));
+                    CamValueArray[i].PresetSet_Saved = ConvertFromHexString(lines, true, NUMBER_OF_Presets, NUMBER_OF_PresetValues, (uint)(offset + i * SaveCount));
                     offset += (NUMBER_OF_Presets * NUMBER_OF_PresetValues);
 
                     // After camera 0 this becomes the block length, 903 lines with 28 presets and
