@@ -840,7 +840,7 @@ namespace CamControllerGUI
                 try
                 {
                     // The port box holds "COMx: name". Part 0 is the port name handed to PowerON.
-                    ComPort = camSetup1.ComPort.Text!.Split(':')![0];
+                    ComPort = camSetup1.ComPort.Text.Split(':')[0];
                 }
                 catch (Exception ex)
                 {
@@ -855,7 +855,7 @@ namespace CamControllerGUI
                 try
                 {
                     // A text without ':' has no part 1, so the name falls back to "Nameless".
-                    ComName = camSetup1.ComPort.Text!.Split(':')![1];
+                    ComName = camSetup1.ComPort.Text.Split(':')[1];
                 }
                 catch (Exception ex)
                 {
@@ -3627,24 +3627,24 @@ namespace CamControllerGUI
                 camSetup1.ComPort.Items.Clear();
                 foreach (ManagementObject obj in searcher.GetInstances())
                 {
-                    object? hardwareIdProperty = obj.GetPropertyValue("ClassGuid");
-                    if (hardwareIdProperty == null)
+                    object classGuid = obj.GetPropertyValue("ClassGuid");
+                    if (classGuid == null)
                     {
                         continue;
                     }
                     // Only devices whose class GUID equals this value are listed.
-                    if (hardwareIdProperty.ToString().ToUpper() == "{4D36E978-E325-11CE-BFC1-08002BE10318}")
+                    if (classGuid.ToString().ToUpper() == "{4D36E978-E325-11CE-BFC1-08002BE10318}")
                     {
-                        String? name = obj.GetPropertyValue("Caption").ToString();
+                        String name = obj.GetPropertyValue("Caption").ToString();
 
                         String man = obj.GetPropertyValue("Manufacturer").ToString();
-                        String? pnpdevid = obj.GetPropertyValue("PnpDeviceID").ToString();
+                        String pnpdevid = obj.GetPropertyValue("PnpDeviceID").ToString();
                         String regpath = @"HKEY_LOCAL_MACHINE\System\CurrentControlSet\Enum\" + pnpdevid + @"\Device Parameters";
-                        var port_name = (Registry.GetValue(regpath, "PortName", "")).ToString();
+                        var port_name = Registry.GetValue(regpath, "PortName", "").ToString();
 
                         // A caption starting with " (COM" (index 0) is kept whole. Only index > 0
                         // is cut.
-                        int index = name!.IndexOf(" (COM");
+                        int index = name.IndexOf(" (COM");
                         if (index > 0)
                             name = name.Substring(0, index);
                         portnames.Add(port_name + ": " + name);
@@ -3672,21 +3672,21 @@ namespace CamControllerGUI
                     Logger.Info("Searching for Com Ports");
                     foreach (ManagementObject obj in searcher.GetInstances())
                     {
-                        object? hardwareIdProperty = obj.GetPropertyValue("ClassGuid");
-                        if (hardwareIdProperty == null)
+                        object classGuid = obj.GetPropertyValue("ClassGuid");
+                        if (classGuid == null)
                         {
                             continue;
                         }
-                        if (hardwareIdProperty.ToString().ToUpper() == "{4D36E978-E325-11CE-BFC1-08002BE10318}")
+                        if (classGuid.ToString().ToUpper() == "{4D36E978-E325-11CE-BFC1-08002BE10318}")
                         {
-                            String? name = obj.GetPropertyValue("Caption").ToString();
+                            String name = obj.GetPropertyValue("Caption").ToString();
 
                             String man = obj.GetPropertyValue("Manufacturer").ToString();
-                            String? pnpdevid = obj.GetPropertyValue("PnpDeviceID").ToString();
+                            String pnpdevid = obj.GetPropertyValue("PnpDeviceID").ToString();
                             String regpath = @"HKEY_LOCAL_MACHINE\System\CurrentControlSet\Enum\" + pnpdevid + @"\Device Parameters";
-                            var port_name = (Registry.GetValue(regpath, "PortName", "")).ToString();
+                            var port_name = Registry.GetValue(regpath, "PortName", "").ToString();
 
-                            int index = name!.IndexOf(" (COM");
+                            int index = name.IndexOf(" (COM");
                             if (index > 0)
                                 name = name.Substring(0, index);
                             portnames.Add(port_name + ": " + name);
