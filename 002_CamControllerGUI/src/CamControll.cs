@@ -13,11 +13,7 @@ namespace CamControllerGUI
             // the unscaled designer image.
             InitializeComponent();
             //Smallmap initialisieren
-            int wd = panelMove.Width;
-            int hd = panelMove.Height;
-            System.Drawing.Image img1 = new Bitmap((Bitmap)Properties.Resources.ResourceManager.GetObject("map"), new Size(wd, hd));
-                
-            panelMove.BackgroundImage = img1;
+            panelMove.BackgroundImage = new Bitmap((Bitmap)Properties.Resources.ResourceManager.GetObject("map"), new Size(panelMove.Width, panelMove.Height));
         }
         #region-      PTZ control
 
