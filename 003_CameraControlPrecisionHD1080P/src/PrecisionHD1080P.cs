@@ -109,8 +109,8 @@ namespace Camera_Control.PrecisionHD1080P
         public uint Get_HWID()
         {
             string hexstring = "090422";
-            string transcievlstring = Transmit(hexstring);
-            byte[] bytes = Convert.FromHexString(transcievlstring);
+            string receivedString = Transmit(hexstring);
+            byte[] bytes = Convert.FromHexString(receivedString);
             return bytes[2];
         }
 
