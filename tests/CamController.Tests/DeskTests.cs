@@ -17,7 +17,7 @@ namespace CamController.Tests
             return desk.Page("buttonControl");
         }
 
-        /// <summary>Job 5: hold to move, the marker follows, the speed slider sets the speed.</summary>
+        /// <summary>Hold to move, the marker follows, the speed slider sets the speed.</summary>
         [Fact]
         public void PanTiltMoveWhileHeld()
         {
@@ -41,7 +41,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 6: a click on the map drives the camera to that pan/tilt position, even when another camera is selected right after.</summary>
+        /// <summary>A click on the map drives the camera to that pan/tilt position, even when another camera is selected right after.</summary>
         [Fact]
         public void MapClickDrivesToPosition()
         {
@@ -66,7 +66,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 7: zoom in and out with its speed; the slider follows and sets the zoom.</summary>
+        /// <summary>Zoom in and out with its speed; the slider follows and sets the zoom.</summary>
         [Fact]
         public void ZoomMovesAndSliderSetsIt()
         {
@@ -87,7 +87,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 8: focus moves only with autofocus off, which reads the focus back.</summary>
+        /// <summary>Focus moves only with autofocus off, which reads the focus back.</summary>
         [Fact]
         public void FocusMovesOnlyWithAutofocusOff()
         {
@@ -114,7 +114,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 9: brightness (720P), iris and gain, gamma, white balance, mirror, flip, backlight, power LED (1080P).</summary>
+        /// <summary>Brightness (720P), iris and gain, gamma, white balance, mirror, flip, backlight, power LED (1080P).</summary>
         [Fact]
         public void ImageSettingsReachTheCamera()
         {
@@ -147,7 +147,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 10: Save stores and colours a preset and opens the rename box; Activate recalls it; Rename renames it.</summary>
+        /// <summary>Save stores and colours a preset and opens the rename box; Activate recalls it; Rename renames it.</summary>
         [Fact]
         public void PresetSaveActivateRename()
         {
@@ -193,7 +193,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 11: which values a preset save takes; gain, flip, backlight and power LED only on 1080P.</summary>
+        /// <summary>Which values a preset save takes; gain, flip, backlight and power LED only on 1080P.</summary>
         [Fact]
         public void AdvancedSaveSettingsChooseWhatPresetsTake()
         {
@@ -224,7 +224,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 12: unchecked, a click starts a move and Stop ends it, for pan/tilt, zoom and focus.</summary>
+        /// <summary>Unchecked, a click starts a move and Stop ends it, for pan/tilt, zoom and focus.</summary>
         [Fact]
         public void AdvancedMoveSettingsSwitchToClickToMove()
         {
@@ -263,7 +263,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 13: switching cameras brings back each camera's controls and preset colours.</summary>
+        /// <summary>Switching cameras brings back each camera's controls and preset colours.</summary>
         [Fact]
         public void CameraSelectRestoresItsControls()
         {
@@ -289,7 +289,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 14: one camera on air at a time; its button again takes it off.</summary>
+        /// <summary>One camera on air at a time; its button again takes it off.</summary>
         [Fact]
         public void OnAirOneCameraAtATime()
         {
@@ -306,7 +306,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 15: No keeps the camera; Yes reboots it and resets its values; closing the box keeps it.</summary>
+        /// <summary>No keeps the camera; Yes reboots it and resets its values; closing the box keeps it.</summary>
         [Fact]
         public void RebootAsksAndResetsTheCamera()
         {
@@ -335,7 +335,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 16: PT Reset (1080P) asks, then puts pan and tilt back.</summary>
+        /// <summary>PT Reset (1080P) asks, then puts pan and tilt back.</summary>
         [Fact]
         public void PTResetCentresPanAndTilt()
         {

@@ -23,7 +23,7 @@ namespace CamController.Tests
             return cams;
         }
 
-        /// <summary>Job 21: each driver frames its calls to its own camera of the chain and reads the replies.</summary>
+        /// <summary>Each driver frames its calls to its own camera of the chain and reads the replies.</summary>
         [Fact]
         public void DriversSpeakToTheirCameras()
         {

@@ -9,7 +9,7 @@ namespace CamController.Tests
 {
     public class ProgramTests
     {
-        /// <summary>Job 1: Program.Main starts the form, whose dongle check refuses.</summary>
+        /// <summary>Program.Main starts the form, whose dongle check refuses.</summary>
         [Fact]
         public void StartStopsAtTheDongleCheck()
         {
@@ -32,7 +32,7 @@ namespace CamController.Tests
             Assert.Equal(0, controls);
         }
 
-        /// <summary>Job 19: Cancel keeps the window, No saves and closes, Yes closes.</summary>
+        /// <summary>Cancel keeps the window, No saves and closes, Yes closes.</summary>
         [Fact]
         public void ExitAsksBeforeClosing()
         {
@@ -63,7 +63,7 @@ namespace CamController.Tests
             File.Delete(file);
         }
 
-        /// <summary>Job 20: with no dongle each re-check warns and counts down.</summary>
+        /// <summary>With no dongle each re-check warns and counts down.</summary>
         [Fact]
         public void DongleRecheckWarnsAndCountsDown()
         {

@@ -9,7 +9,7 @@ namespace CamController.Tests
 {
     public class SetupTests
     {
-        /// <summary>Job 2: the COM Port box lists the serial ports at start and follows them while focused.</summary>
+        /// <summary>The COM Port box lists the serial ports at start and follows them while focused.</summary>
         [Fact]
         public void ComPortListShowsSerialPorts()
         {
@@ -30,7 +30,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 3: Connect finds the cameras, reboots them on Yes and reads their state; a reconnect to fewer cameras drops the others.</summary>
+        /// <summary>Connect finds the cameras, reboots them on Yes and reads their state; a reconnect to fewer cameras drops the others.</summary>
         [Fact]
         public void ConnectFindsCamerasAndRebootsThem()
         {
@@ -89,7 +89,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 4: Setup, Control Desk (only after a connect) and Info.</summary>
+        /// <summary>Setup, Control Desk (only after a connect) and Info.</summary>
         [Fact]
         public void PagesSwitchAndDeskNeedsConnect()
         {
@@ -111,7 +111,7 @@ namespace CamController.Tests
             }
         }
 
-        /// <summary>Job 17: Save writes the header, the names and every camera's block.</summary>
+        /// <summary>Save writes the header, the names and every camera's block.</summary>
         [Fact]
         public void SaveWritesCamFile()
         {
@@ -130,7 +130,7 @@ namespace CamController.Tests
         }
 
         /// <summary>
-        /// Job 18: Load reconnects and gives every camera its own values and presets back, and sends
+        /// Load reconnects and gives every camera its own values and presets back, and sends
         /// the selected camera's values (a 720P camera has no flip, backlight or power LED).
         /// </summary>
         [Fact]
