@@ -347,7 +347,6 @@ namespace Camera_Control.PrecisionHD1080P
             // A reply shorter or longer than 4 bytes causes one retry of the same inquiry.
             if (bytes.Length != 4)
             {
-                hexstring = "090451";
                 receivedString = Transmit(hexstring);
                 bytes = Convert.FromHexString(receivedString);
                 if (bytes.Length != 4)
