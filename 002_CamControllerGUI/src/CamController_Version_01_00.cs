@@ -2832,7 +2832,7 @@ namespace CamControllerGUI
             {
                 // Pan and tilt are read from the camera at save time, not taken from the stored
                 // values.
-                uint[] cx = Cams[selectedcam].GetPanTilt();
+                uint[] panTilt = Cams[selectedcam].GetPanTilt();
 
                 for (int i = 0; i < NUMBER_OF_PresetValues; i++)
                 {
@@ -2842,8 +2842,8 @@ namespace CamControllerGUI
                 // 100 selects the button of CurrentPreset. The click handlers set CurrentPreset to
                 // the clicked preset just before calling this.
                 PresetButtonColor(100);
-                if (CamValueArray[selectedcam].PresetSetting[0]) CamValueArray[selectedcam].PresetPan[presetNumber] = cx[0];
-                if (CamValueArray[selectedcam].PresetSetting[1]) CamValueArray[selectedcam].PresetTilt[presetNumber] = cx[1];
+                if (CamValueArray[selectedcam].PresetSetting[0]) CamValueArray[selectedcam].PresetPan[presetNumber] = panTilt[0];
+                if (CamValueArray[selectedcam].PresetSetting[1]) CamValueArray[selectedcam].PresetTilt[presetNumber] = panTilt[1];
                 if (CamValueArray[selectedcam].PresetSetting[2]) CamValueArray[selectedcam].PresetZoom[presetNumber] = Cams[selectedcam].GetZoom();
                 if (CamValueArray[selectedcam].PresetSetting[3]) CamValueArray[selectedcam].PresetPanSpeed[presetNumber] = CamValueArray[selectedcam].Panspeed;
                 if (CamValueArray[selectedcam].PresetSetting[4]) CamValueArray[selectedcam].PresetTiltSpeed[presetNumber] = CamValueArray[selectedcam].Tiltspeed;
@@ -3265,9 +3265,9 @@ namespace CamControllerGUI
         /// </summary>
         private void GetPositionSetMarker()
         {
-            uint[] cx = Cams[selectedcam].GetPanTilt();
-            CamValueArray[selectedcam].PositionPan = cx[0];
-            CamValueArray[selectedcam].PositionTilt = cx[1];
+            uint[] panTilt = Cams[selectedcam].GetPanTilt();
+            CamValueArray[selectedcam].PositionPan = panTilt[0];
+            CamValueArray[selectedcam].PositionTilt = panTilt[1];
             camControll1.marker1.Location = new System.Drawing.Point((int)((uint)((int)CamValueArray[selectedcam].PositionPan * camControll1.panelMove.Width) / Cams[selectedcam].PanMax) - camControll1.marker1.Width / 2, (int)(Cams[selectedcam].TiltMax - CamValueArray[selectedcam].PositionTilt) * camControll1.panelMove.Height / (int)Cams[selectedcam].TiltMax);
         }
         /// <summary>
@@ -3491,12 +3491,12 @@ namespace CamControllerGUI
         {
             uint counter = 0;
             uint value = 0;
-            byte[] zw = Convert.FromHexString(hexstring);
-            for (uint i = 0; i < zw.Length; i++)
+            byte[] bytes = Convert.FromHexString(hexstring);
+            for (uint i = 0; i < bytes.Length; i++)
             {
                 for (uint j = 0; j < 8; j++)
                 {
-                    if ((zw[zw.Length - i - 1] & (1 << (int)j)) != 0)
+                    if ((bytes[bytes.Length - i - 1] & (1 << (int)j)) != 0)
                     {
                         value += (uint)1 << (int)counter;
                     }
