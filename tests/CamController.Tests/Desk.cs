@@ -51,7 +51,6 @@ namespace CamController.Tests
     /// </summary>
     public sealed class Boxes : IDisposable
     {
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         private readonly Queue<string> answers = new Queue<string>();
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 
@@ -91,10 +90,10 @@ namespace CamController.Tests
                 }
                 else if (box.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                 {
-                    FileDialog dialog = (FileDialog)box.GetType().GetField("owner", Any).GetValue(box);
+                    FileDialog dialog = (FileDialog)box.GetType().GetField("owner", Desk.Any).GetValue(box);
                     Shown.Add(dialog.Title);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = Next();
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Desk.Any).GetValue(dialog)).Text = Next();
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Desk.Any).GetValue(dialog)).PerformClick();
                 }
             }
         }
@@ -109,7 +108,7 @@ namespace CamController.Tests
     /// </summary>
     public sealed class Desk : IDisposable
     {
-        private const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        internal const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         /// <summary>The colour of a saved preset's button, Color.FromArgb(255, 205, 0).</summary>
         public const int Yellow = unchecked((int)0xFFFFCD00);
         public readonly Chain Chain;
